@@ -284,7 +284,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		void* obj = null;
 		// Native exceptions are not thrown across the boundary. They are reported through exc, and
 		// the returned pointer is unused because the method returns void.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Convert_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Convert_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		// Rethrows any native exception as a managed one, so callers see the failure at this call.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -298,7 +298,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		void* obj = null;
 		// Forwards to the native Start. Unity calls the native method itself, so this wrapper only
 		// matters when managed code calls it explicitly.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Start_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Start_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -311,7 +311,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		void* obj = null;
 		// Forwards to the native OnDestroy. Calling it by hand runs the native teardown a second
 		// time if Unity also calls it.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_OnDestroy_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_OnDestroy_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -325,7 +325,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		// The native constructor takes no arguments. Any exception it raises is rethrown just
 		// below, and the allocated native object is then left without having finished
 		// construction.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -340,7 +340,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		// string.
 		void* obj = stackalloc byte[8];
 		*(global::System.IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(s);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_0_Private_InputAction_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_0_Private_InputAction_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return maps to null, for example when the native side finds no action for the
 		// name.
@@ -358,7 +358,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		// of failing here.
 		void* obj = stackalloc byte[8];
 		*(global::System.IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_1_Private_IEnumerable_1_Sprite_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_1_Private_IEnumerable_1_Sprite_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		global::System.IntPtr intPtr2 = intPtr;
 		global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite> result;
@@ -387,7 +387,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		// Same argument layout as the previous method. A null action is passed as a zero pointer.
 		void* obj = stackalloc byte[8];
 		*(global::System.IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_2_Private_IEnumerable_1_Sprite_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_2_Private_IEnumerable_1_Sprite_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		global::System.IntPtr intPtr2 = intPtr;
 		global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite> result;

@@ -3,6 +3,7 @@ using Arbor;
 using ST.Input.Domain.Events;
 using ST.Input.Components.Area;
 using ST.Input.Domain.Interface;
+using Il2CppInterop.Runtime.Injection;
 
 using UniRx;
 using UnityEngine;
@@ -13,16 +14,21 @@ namespace ST.Input.Components
     /// <summary>
     /// 内場の入力エリアのユースケース
     /// </summary>
-    public class InputAreaUseCase
+    public class InputAreaUseCase : Il2CppSystem.Object
     {
         public InputAreaUseCase(
             GameObject gameObject,
             IInputEventsFactory inputEventsFactory,
-            string inputTypeName)
+            string inputTypeName) : base(ClassInjector.DerivedConstructorPointer<InputAreaUseCase>())
         {
+            ClassInjector.DerivedConstructorBody(this);
             _gameObject = gameObject;
             _inputEventsFactory = inputEventsFactory;
             _inputTypeName = inputTypeName;
+        }
+
+        public InputAreaUseCase(nint pointer) : base(pointer)
+        {
         }
 
         GameObject _gameObject;
@@ -97,7 +103,7 @@ namespace ST.Input.Components
                                 .AddTo(_compositeDisposable);
                         }).AddTo(_inputEventToken.DisposableEventSource); ;
 
-                }).AddTo(_compositeDisposable);
+                }).AddTo(area);
         }
 
         /// <summary>

@@ -5,9 +5,7 @@ namespace ST.Input.Components
     using Il2CppInterop.Runtime;
     using Il2CppInterop.Runtime.Attributes;
     using Il2CppInterop.Runtime.Injection;
-    using Il2CppInterop.Runtime.InteropTypes.Arrays;
     using Il2CppSystem.Collections.Generic;
-    using Il2CppSystem.Text;
     using ST.Input.Domain.Interface;
     using UniRx;
     using UnityEngine;

@@ -3,11 +3,10 @@ namespace ST.Input.Components
     using System;
     using Il2CppInterop.Runtime;
     using Il2CppInterop.Runtime.Injection;
-    using Il2CppInterop.Runtime.InteropTypes.Arrays;
     using Il2CppSystem;
     using Il2CppSystem.Collections.Generic;
-    using Il2CppSystem.Text;
     using ST.Input.Domain.Interface;
+    using UniRx;
 
     /// <summary>
     /// インプットエリア削除用トークン
@@ -25,6 +24,20 @@ namespace ST.Input.Components
 
         public InputEventToken(nint pointer) : base(pointer)
         {
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// トークンに紐づく購読（トークン破棄で一緒に破棄）
+        /// </summary>
+        public CompositeDisposable DisposableEventSource { get; } = new CompositeDisposable();
+
+        public void Dispose()
+        {
+            this.DisposableEventSource.Dispose();
         }
 
         #endregion

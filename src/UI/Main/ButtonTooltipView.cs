@@ -21,7 +21,7 @@ namespace ST.UI.Main
                 _image = image;
             }
 
-            protected override Image CreateInstance()
+            public override Image CreateInstance()
             {
                 return Instantiate(_image, _parent);
             }
@@ -35,6 +35,14 @@ namespace ST.UI.Main
         private Queue<Image> _previousImage;
         private float _imageHeight = 0;
         private float _offset;
+
+        public ButtonTooltipView()
+        {
+        }
+
+        public ButtonTooltipView(nint pointer) : base(pointer)
+        {
+        }
 
         public void Awake()
         {

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
@@ -35,7 +33,7 @@ public class RuntimeButtonTooltip : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(tooltip);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(buttonSprite);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_List_1_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_List_1_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception is reported through intPtr and rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -50,7 +48,7 @@ public class RuntimeButtonTooltip : Il2CppSystem.Object
 			IntPtr intPtr2 = default(IntPtr);
 			// Calls the native getter with no arguments, so any logic inside that getter still
 			// runs.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonSprite_Public_get_List_1_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonSprite_Public_get_List_1_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A zero result becomes null rather than an empty list.
 			return (intPtr3 == IntPtr.Zero) ? null : new List<Sprite>(intPtr3);
@@ -66,7 +64,7 @@ public class RuntimeButtonTooltip : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
 			// Calls the native getter, unlike _tooltip, which reads the field directly.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tooltip_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tooltip_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The native string is converted into a new managed string on every read.
 			return IL2CPP.Il2CppStringToManaged(intPtr3);

@@ -22,7 +22,7 @@ namespace ST.UI.Main
 		private static readonly nint NativeMethodInfoPtr_OnFirstButtonSubscribed_Private_Void_0;
 		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 		private static readonly nint NativeMethodInfoPtr___ctor_b__6_0_Private_Void_InputControlsChangedSignal_0;
-		public unsafe Il2CppSystem.Collections.Generic.List<ST.UI.Main.ButtonTooltip> _tooltips
+		public unsafe Il2CppSystem.Collections.Generic.List<ST.Input.Components.ButtonTooltip> _tooltips
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace ST.UI.Main
 				nint ptr = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ButtonHelperManager.NativeFieldInfoPtr__tooltips));
 				// Each read builds a fresh wrapper around the same native object, so two reads are
 				// not reference-equal even when they point at the same list.
-				return ptr == nint.Zero ? null : new Il2CppSystem.Collections.Generic.List<ST.UI.Main.ButtonTooltip>(ptr);
+				return ptr == nint.Zero ? null : new Il2CppSystem.Collections.Generic.List<ST.Input.Components.ButtonTooltip>(ptr);
 			}
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference; writing the pointer directly could let the collector miss it or free the
@@ -107,7 +107,7 @@ namespace ST.UI.Main
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883549, XrefRangeEnd = 883555, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public virtual unsafe ST.Input.Domain.IButtonToolTipPresenter CreatePresenter(ST.UI.Main.ButtonTooltip buttonTooltip)
+		public virtual unsafe ST.Input.Domain.IButtonToolTipPresenter CreatePresenter(ST.Input.Components.ButtonTooltip buttonTooltip)
 		{
 			var __this = this;
 			// Checks the wrapper still refers to a live native object before the call; the result
@@ -127,7 +127,7 @@ namespace ST.UI.Main
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 883573, RefRangeEnd = 883574, XrefRangeStart = 883555, XrefRangeEnd = 883573, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe void AddButtonHelp(ST.UI.Main.ButtonTooltip tooltip)
+		public unsafe void AddButtonHelp(ST.Input.Components.ButtonTooltip tooltip)
 		{
 			var __this = this;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -152,7 +152,7 @@ namespace ST.UI.Main
 
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 883621, RefRangeEnd = 883623, XrefRangeStart = 883591, XrefRangeEnd = 883621, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-		public unsafe void RemoveButtonHelp(ST.UI.Main.ButtonTooltip tooltip)
+		public unsafe void RemoveButtonHelp(ST.Input.Components.ButtonTooltip tooltip)
 		{
 			var __this = this;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -257,12 +257,12 @@ namespace ST.UI.Main
 				set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ButtonHelperManager.ShowToken.NativeFieldInfoPtr__buttonHelperManager)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 
-			public unsafe ST.UI.Main.ButtonTooltip _tooltip
+			public unsafe ST.Input.Components.ButtonTooltip _tooltip
 			{
 				get
 				{
 					nint ptr = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ButtonHelperManager.ShowToken.NativeFieldInfoPtr__tooltip));
-					return ptr == nint.Zero ? null : new ST.UI.Main.ButtonTooltip(ptr);
+					return ptr == nint.Zero ? null : new ST.Input.Components.ButtonTooltip(ptr);
 				}
 				set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ButtonHelperManager.ShowToken.NativeFieldInfoPtr__tooltip)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
@@ -277,7 +277,7 @@ namespace ST.UI.Main
 
 			[CallerCount(93)]
 			[CachedScanResults(RefRangeStart = 38016, RefRangeEnd = 38109, XrefRangeStart = 38016, XrefRangeEnd = 38109, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-			public unsafe ShowToken(ST.UI.Main.ButtonHelperManager buttonHelperManager, ST.UI.Main.ButtonTooltip tooltip) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.UI.Main.ButtonHelperManager.ShowToken>.NativeClassPtr))
+			public unsafe ShowToken(ST.UI.Main.ButtonHelperManager buttonHelperManager, ST.Input.Components.ButtonTooltip tooltip) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.UI.Main.ButtonHelperManager.ShowToken>.NativeClassPtr))
 			{
 				nint arg2;
 				// The manager and tooltip are passed in this order to match the native
@@ -340,12 +340,12 @@ namespace ST.UI.Main
 			/// The tooltip captured for the removal predicate; it is compared against each
 			/// candidate the predicate receives.
 			/// </summary>
-			public unsafe ST.UI.Main.ButtonTooltip tooltip
+			public unsafe ST.Input.Components.ButtonTooltip tooltip
 			{
 				get
 				{
 					nint ptr = *(nint*)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ButtonHelperManager.__c__DisplayClass11_0.NativeFieldInfoPtr_tooltip));
-					return ptr == nint.Zero ? null : new ST.UI.Main.ButtonTooltip(ptr);
+					return ptr == nint.Zero ? null : new ST.Input.Components.ButtonTooltip(ptr);
 				}
 				set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (nint)((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ButtonHelperManager.__c__DisplayClass11_0.NativeFieldInfoPtr_tooltip)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
@@ -360,7 +360,7 @@ namespace ST.UI.Main
 			}
 
 			[CallerCount(0)]
-			public unsafe bool _RemoveButtonHelp_b__0(ST.UI.Main.ButtonTooltip s)
+			public unsafe bool _RemoveButtonHelp_b__0(ST.Input.Components.ButtonTooltip s)
 			{
 				var __this = this;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);

@@ -1,5 +1,6 @@
 using MELRERO.Input.Domain;
 using MELRERO.Input.Domain.Interface;
+using ST.Input.Components;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -23,6 +24,7 @@ namespace MELRERO.Input.Components
             // Disposing the returned handle removes only the subscription added above, identified
             // by subID.
             var disp = new CustomDisposable(() => inputEvents.RemoveFromInputEvents(subID));
+            disposableInputEventsDic[inputEventToken] = disp;
 
             return disp;
         }
@@ -31,6 +33,7 @@ namespace MELRERO.Input.Components
             var subID = inputEvents.AddToInputEvents();
 
             var disp = new CustomDisposable(() => inputEvents.RemoveFromInputEvents(subID));
+            disposableInputEventsDic[inputEventToken] = disp;
 
             return disp;
         }

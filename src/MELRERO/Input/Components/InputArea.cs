@@ -17,13 +17,19 @@ namespace MELRERO.Input.Components
         public IDisposable _disposable;
         private void OnTriggerEnter(Collider other)
         {
+            var subID = _inputEvents.AddToInputEvents();
+            _disposable = new CustomDisposable(() => _inputEvents.RemoveFromInputEvents(subID));
         }
 
         private void OnTriggerExit(Collider other)
         {
+            _disposable?.Dispose();
+            _disposable = null;
         }
         private void OnDestroy()
         {
+            _disposable?.Dispose();
+            _disposable = null;
         }
     }
 }
