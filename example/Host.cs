@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using ST.AI.Components.BehaviourTree.Service;
 using ST.Input.Components;
 using ST.UI.Components;
 using ST.UI.Main;
+using TMPro;
+using UniRx;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
@@ -40,6 +43,42 @@ public static unsafe class Host
         Calls.Clear();
         return calls;
     }
+
+    /// <summary>Frames of 1/60 s on the frame clock.</summary>
+    public static void Frames(int count)
+    {
+        for (var frame = 0; frame < count; frame++)
+            FrameClock.Advance(1f / 60f);
+    }
+
+    public static object Private(object component, string field) =>
+        component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(component);
+
+    public static Sprite Sprite(string name, float width) =>
+        new() { name = name, bounds = new Bounds(new Vector3(0, 0, 0), new Vector3(width, width, 0)) };
+
+    /// <summary>
+    /// A tooltip view 60 high with a bottom padding of 10, its serialized fields set as the engine's
+    /// deserialisation would, after Awake.
+    /// </summary>
+    public static (ButtonTooltipView View, Image Prefab, RectTransform Parent, TMP_Text Text) TooltipView()
+    {
+        var gameObject = new GameObject("tooltip view");
+        gameObject.AddComponent<RectTransform>().sizeDelta = new Vector2(200, 60);
+        gameObject.AddComponent<VerticalLayoutGroup>().padding.bottom = 10;
+        var view = gameObject.AddComponent<ButtonTooltipView>();
+        var prefab = new GameObject("button prefab");
+        prefab.AddComponent<RectTransform>();
+        prefab.SetActive(false);
+        var serialized = (Image: prefab.AddComponent<Image>(), Parent: new GameObject("buttons").AddComponent<RectTransform>(), Text: new GameObject("label").AddComponent<TMP_Text>());
+        foreach (var (field, value) in new (string, object)[] { ("_buttonPrefab", serialized.Image), ("tooltipText", serialized.Text), ("buttonImageParent", serialized.Parent) })
+            typeof(ButtonTooltipView).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, value);
+        view.Awake();
+        return (view, serialized.Image, serialized.Parent, serialized.Text);
+    }
+
+    /// <summary>The button images that the view shows.</summary>
+    public static List<Image> Images(ButtonTooltipView view) => ((Queue<Image>)Private(view, "_previousImage")).ToList();
 
     public static IntPtr Arg(IntPtr args, int index) => ((IntPtr*)args)[index];
 

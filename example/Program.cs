@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Doozy.Engine.Progress;
 using Doozy.Engine.UI;
 using Il2CppInterop.Runtime;
@@ -49,11 +48,7 @@ static void Title(int job, string name) => Console.WriteLine($"\n== Job {job}: {
 
 static void Print(string line) => Console.WriteLine("  " + line);
 
-static void Frames(double seconds)
-{
-    for (var frame = 0; frame < Math.Round(seconds * 60); frame++)
-        FrameClock.Advance(1f / 60f);
-}
+static void Frames(double seconds) => Host.Frames((int)Math.Round(seconds * 60));
 
 static string Sent(IInputEventsFactory factory, Dictionary<Il2CppSystem.Object, string> tokens)
 {
@@ -313,27 +308,12 @@ static void UIActivitySwitchJob()
     Print($"Activate: badge active {image.gameObject.activeSelf}");
 }
 
-static Sprite NewSprite(string name, float width) =>
-    new() { name = name, bounds = new Bounds(new Vector3(0, 0, 0), new Vector3(width, width, 0)) };
-
 static void ButtonTooltipViewJob()
 {
     Title(11, "button tooltip view (ButtonTooltipView)");
-    var gameObject = new GameObject("tooltip view");
-    gameObject.AddComponent<RectTransform>().sizeDelta = new Vector2(200, 60);
-    gameObject.AddComponent<VerticalLayoutGroup>().padding.bottom = 10;
-    var view = gameObject.AddComponent<ButtonTooltipView>();
-    var prefab = new GameObject("button prefab");
-    prefab.AddComponent<RectTransform>();
-    prefab.SetActive(false);
-    var parent = new GameObject("buttons").AddComponent<RectTransform>();
-    var text = new GameObject("label").AddComponent<TMP_Text>();
-    Deserialize(view, "_buttonPrefab", prefab.AddComponent<Image>());
-    Deserialize(view, "tooltipText", text);
-    Deserialize(view, "buttonImageParent", parent);
-    view.Awake();
-    view.Initialize(new List<Sprite> { NewSprite("ButtonA", 0.5f), NewSprite("HandPoint", 0.25f), NewSprite("ButtonB", 0.25f) }, "Jump");
-    var images = ((Queue<Image>)typeof(ButtonTooltipView).GetField("_previousImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).ToList();
+    var (view, prefab, parent, text) = Host.TooltipView();
+    view.Initialize(new List<Sprite> { Host.Sprite("ButtonA", 0.5f), Host.Sprite("HandPoint", 0.25f), Host.Sprite("ButtonB", 0.25f) }, "Jump");
+    var images = Host.Images(view);
     foreach (var image in images)
         Print($"image {image.name}: active {image.gameObject.activeSelf}, under the parent {image.transform.parent == parent}, x {image.rectTransform.anchoredPosition.x}");
     Print($"text: {text.text}");
@@ -342,15 +322,12 @@ static void ButtonTooltipViewJob()
     Frames(2);
     Print("after 3 s: y " + string.Join(", ", images.Select(image => image.rectTransform.anchoredPosition.y.ToString("0.0"))));
     view.OnDestroy();
-    Print($"OnDestroy released the pool: {typeof(ButtonTooltipView).GetField("_buttonImagePool", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view) == null}");
-    var pool = new ButtonTooltipView.ButtonImagePool(parent, prefab.GetComponent<Image>());
+    Print($"OnDestroy released the pool: {Host.Private(view, "_buttonImagePool") == null}");
+    var pool = new ButtonTooltipView.ButtonImagePool(parent, prefab);
     var rented = pool.Rent();
     pool.Return(rented);
     Print($"ButtonImagePool: a returned image is rented again: {pool.Rent() == rented}; else a new one: {pool.Rent() != rented}");
 }
-
-static void Deserialize(object component, string field, object value) =>
-    component.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(component, value);
 
 static void ButtonTooltipJob()
 {

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using MELRERO.Input.Domain;
 using ST.Input.Components;
 using ST.Input.Domain.Interface;
 using ST.Input.Domain.UseCase;
 using ST.UI.Main;
-using TMPro;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
@@ -19,12 +17,6 @@ using TriggerInputArea = MELRERO.Input.Components.InputArea;
 // The jobs whose logic is managed, driven as the engine would drive them.
 public class ManagedJobTests
 {
-    private static void Frames(int count)
-    {
-        for (var frame = 0; frame < count; frame++)
-            FrameClock.Advance(1f / 60f);
-    }
-
     private static string Sent(IInputEventsFactory factory)
     {
         var sent = string.Join(", ", factory.Sent.Select(s => $"{s.Event.Kind} {s.Event.Name}"));
@@ -101,7 +93,7 @@ public class ManagedJobTests
         var (gameObject, _, factory) = NewUseCase();
         var finger = new Collider();
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(6);
+        Host.Frames(6);
         gameObject.SendMessage("OnTriggerStay", finger);
         gameObject.SendMessage("OnTriggerExit", finger);
         Assert.Single(factory.Sent.Select(s => s.Token).Distinct());
@@ -114,10 +106,10 @@ public class ManagedJobTests
         var (gameObject, _, factory) = NewUseCase();
         var finger = new Collider();
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(5);
+        Host.Frames(5);
         gameObject.SendMessage("OnTriggerStay", finger);
         Assert.Empty(factory.Sent);
-        Frames(1);
+        Host.Frames(1);
         Assert.Equal("Begin FinishAttack", Sent(factory));
     }
 
@@ -127,12 +119,12 @@ public class ManagedJobTests
         var (gameObject, _, factory) = NewUseCase();
         var finger = new Collider();
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(6);
+        Host.Frames(6);
         var firstToken = (InputEventToken)factory.Sent.Single().Token;
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(3);
+        Host.Frames(3);
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(6);
+        Host.Frames(6);
         Assert.True(firstToken.DisposableEventSource.IsDisposed);
         Assert.Equal(2, factory.Sent.Count);
         Assert.NotSame(firstToken, factory.Sent[1].Token);
@@ -144,74 +136,49 @@ public class ManagedJobTests
         var (gameObject, useCase, factory) = NewUseCase();
         var finger = new Collider();
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(6);
+        Host.Frames(6);
         useCase.End();
         useCase.End();
         gameObject.SendMessage("OnTriggerStay", finger);
         gameObject.SendMessage("OnTriggerExit", finger);
         Assert.Equal("Begin FinishAttack", Sent(factory));
         gameObject.SendMessage("OnTriggerEnter", finger);
-        Frames(6);
+        Host.Frames(6);
         Assert.Equal("Begin FinishAttack", Sent(factory));
         new InputAreaUseCase(new GameObject("bare"), factory, "FinishAttack").Begin();
     }
 
-    private static Sprite NewSprite(string name, float width) =>
-        new() { name = name, bounds = new Bounds(new Vector3(0, 0, 0), new Vector3(width, width, 0)) };
-
-    private static (ButtonTooltipView, RectTransform, TMP_Text) NewView()
-    {
-        var gameObject = new GameObject("view");
-        gameObject.AddComponent<RectTransform>().sizeDelta = new Vector2(200, 60);
-        gameObject.AddComponent<VerticalLayoutGroup>().padding.bottom = 10;
-        var view = gameObject.AddComponent<ButtonTooltipView>();
-        var prefab = new GameObject("prefab");
-        prefab.AddComponent<RectTransform>();
-        prefab.SetActive(false);
-        var parent = new GameObject("parent").AddComponent<RectTransform>();
-        var text = new GameObject("text").AddComponent<TMP_Text>();
-        var fields = BindingFlags.Instance | BindingFlags.NonPublic;
-        typeof(ButtonTooltipView).GetField("_buttonPrefab", fields).SetValue(view, prefab.AddComponent<Image>());
-        typeof(ButtonTooltipView).GetField("tooltipText", fields).SetValue(view, text);
-        typeof(ButtonTooltipView).GetField("buttonImageParent", fields).SetValue(view, parent);
-        view.Awake();
-        return (view, parent, text);
-    }
-
-    private static List<Image> Images(ButtonTooltipView view) =>
-        ((Queue<Image>)typeof(ButtonTooltipView).GetField("_previousImage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).ToList();
-
     [Fact]
     public void ButtonTooltipViewShowsTheButtonsAndText()
     {
-        var (view, parent, text) = NewView();
-        view.Initialize(new List<Sprite> { NewSprite("ButtonA", 0.5f), NewSprite("ButtonB", 0.5f) }, "Jump");
-        var images = Images(view);
+        var (view, _, parent, text) = Host.TooltipView();
+        view.Initialize(new List<Sprite> { Host.Sprite("ButtonA", 0.5f), Host.Sprite("ButtonB", 0.5f) }, "Jump");
+        var images = Host.Images(view);
         Assert.Equal(new[] { "ButtonA", "ButtonB" }, images.Select(image => image.name));
         Assert.All(images, image => Assert.True(image.gameObject.activeSelf && image.transform.parent == parent));
         Assert.Equal("Jump", text.text);
-        Frames(60);
+        Host.Frames(60);
         Assert.Equal(25f, images[0].rectTransform.anchoredPosition.y, 2);
         view.OnDestroy();
-        Assert.Null(typeof(ButtonTooltipView).GetField("_buttonImagePool", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view));
+        Assert.Null(Host.Private(view, "_buttonImagePool"));
     }
 
     [Fact]
     public void ButtonTooltipViewSkipsHandSpritesButCountsThem()
     {
-        var (view, _, _) = NewView();
-        view.Initialize(new List<Sprite> { NewSprite("ButtonA", 0.5f), NewSprite("HandPoint", 0.25f), NewSprite("ButtonB", 0.25f) }, "Jump");
-        var images = Images(view);
+        var (view, _, _, _) = Host.TooltipView();
+        view.Initialize(new List<Sprite> { Host.Sprite("ButtonA", 0.5f), Host.Sprite("HandPoint", 0.25f), Host.Sprite("ButtonB", 0.25f) }, "Jump");
+        var images = Host.Images(view);
         Assert.Equal(new[] { 0f, 25f }, images.Select(image => image.rectTransform.anchoredPosition.x));
     }
 
     [Fact]
     public void ButtonTooltipViewClampsTheRiseAtTheImageHeight()
     {
-        var (view, _, _) = NewView();
-        view.Initialize(new List<Sprite> { NewSprite("ButtonA", 0.5f) }, "Jump");
-        Frames(180);
-        Assert.Equal(50f, Images(view)[0].rectTransform.anchoredPosition.y);
+        var (view, _, _, _) = Host.TooltipView();
+        view.Initialize(new List<Sprite> { Host.Sprite("ButtonA", 0.5f) }, "Jump");
+        Host.Frames(180);
+        Assert.Equal(50f, Host.Images(view)[0].rectTransform.anchoredPosition.y);
     }
 
     [Fact]
