@@ -51,10 +51,6 @@ namespace UnityEngine
             Add(new Transform());
         }
 
-        public GameObject() : this("GameObject")
-        {
-        }
-
         public bool activeSelf { get; private set; } = true;
 
         public Transform transform => GetComponent<Transform>();

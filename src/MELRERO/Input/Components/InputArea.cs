@@ -24,12 +24,10 @@ namespace MELRERO.Input.Components
         private void OnTriggerExit(Collider other)
         {
             _disposable?.Dispose();
-            _disposable = null;
         }
         private void OnDestroy()
         {
             _disposable?.Dispose();
-            _disposable = null;
         }
     }
 }
