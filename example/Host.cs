@@ -95,8 +95,6 @@ public static unsafe class Host
     public static ref T Field<T>(IntPtr obj, string name) where T : unmanaged =>
         ref *(T*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(*(IntPtr*)obj, name)));
 
-    public static string StringField(IntPtr obj, string name) => IL2CPP.Il2CppStringToManaged(Field<IntPtr>(obj, name));
-
     private static void Bind<T>(int token, Func<IntPtr, IntPtr, IntPtr> body) =>
         IL2CPP.RegisterNativeMethod(Il2CppClassPointerStore<T>.NativeClassPtr, token, body);
 
@@ -181,7 +179,7 @@ public static unsafe class Host
         });
         Bind<FinishAttackAreaCreate>(100663339, (obj, args) =>
         {
-            Calls.Add($"OnStateBegin(inputTypeName={StringField(obj, "inputTypeName")}, colliderObject={NameOf(Field<IntPtr>(obj, "colliderObject"))}, " +
+            Calls.Add($"OnStateBegin(inputTypeName={IL2CPP.Il2CppStringToManaged(Field<IntPtr>(obj, "inputTypeName"))}, colliderObject={NameOf(Field<IntPtr>(obj, "colliderObject"))}, " +
                 $"_inputEventsFactory={NameOf(Field<IntPtr>(obj, "_inputEventsFactory"))}, _inputAreaUseCase={NameOf(Field<IntPtr>(obj, "_inputAreaUseCase"))})");
             return IntPtr.Zero;
         });
