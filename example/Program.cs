@@ -321,6 +321,11 @@ static void ButtonTooltipViewJob()
     Print("after 1 s: y " + string.Join(", ", images.Select(image => image.rectTransform.anchoredPosition.y.ToString("0.0"))));
     Frames(2);
     Print("after 3 s: y " + string.Join(", ", images.Select(image => image.rectTransform.anchoredPosition.y.ToString("0.0"))));
+    view.Initialize(new List<Sprite> { Host.Sprite("ButtonC", 0.5f) }, "Dash");
+    var next = Host.Images(view);
+    Print($"Initialize again: shows {string.Join(", ", next.Select(image => image.name))} on the first image {next[0] == images[0]}; the first images active " + string.Join(", ", images.Select(image => image.gameObject.activeSelf)));
+    Frames(1);
+    Print($"after 1 s: y {next[0].rectTransform.anchoredPosition.y:0.0}");
     view.OnDestroy();
     Print($"OnDestroy released the pool: {Host.Private(view, "_buttonImagePool") == null}");
     var pool = new ButtonTooltipView.ButtonImagePool(parent, prefab);

@@ -212,7 +212,12 @@ namespace UniRx.Toolkit
         /// <summary>A returned instance if there is one, else a new one.</summary>
         public T Rent() => _pool.Count > 0 ? _pool.Dequeue() : CreateInstance();
 
-        public void Return(T instance) => _pool.Enqueue(instance);
+        /// <summary>Hides the instance until it is rented again.</summary>
+        public void Return(T instance)
+        {
+            instance.gameObject.SetActive(false);
+            _pool.Enqueue(instance);
+        }
 
         public void Dispose() => _pool.Clear();
     }

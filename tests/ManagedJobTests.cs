@@ -182,6 +182,21 @@ public class ManagedJobTests
     }
 
     [Fact]
+    public void ButtonTooltipViewReturnsThePreviousImagesOnInitialize()
+    {
+        var (view, _, _, _) = Host.TooltipView();
+        view.Initialize(new List<Sprite> { Host.Sprite("ButtonA", 0.5f), Host.Sprite("ButtonB", 0.5f) }, "Jump");
+        var first = Host.Images(view);
+        view.Initialize(new List<Sprite> { Host.Sprite("ButtonC", 0.5f) }, "Dash");
+        var shown = Host.Images(view);
+        Assert.Equal(new[] { "ButtonC" }, shown.Select(image => image.name));
+        Assert.Same(first[0], shown[0]);
+        Assert.False(first[1].gameObject.activeSelf);
+        Host.Frames(60);
+        Assert.Equal(25f, shown[0].rectTransform.anchoredPosition.y, 2);
+    }
+
+    [Fact]
     public void ButtonImagePoolReusesAReturnedImage()
     {
         var prefab = new GameObject("prefab").AddComponent<Image>();

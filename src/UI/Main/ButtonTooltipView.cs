@@ -35,6 +35,7 @@ namespace ST.UI.Main
         private Queue<Image> _previousImage;
         private float _imageHeight = 0;
         private float _offset;
+        private readonly CompositeDisposable _imageRises = new CompositeDisposable();
 
         public ButtonTooltipView()
         {
@@ -57,6 +58,11 @@ namespace ST.UI.Main
 
         public void Initialize(List<Sprite> buttonSprites, string toolTip)
         {
+            // The previous tooltip's images stop rising and go back to the pool, which hides them.
+            _imageRises.Clear();
+            while (_previousImage.Count > 0)
+                _buttonImagePool.Return(_previousImage.Dequeue());
+
             // Max throws on an empty list, so at least one sprite is required. Every sprite,
             // including skipped hand sprites, counts toward the widest width.
             _offset = buttonSprites.Max(s => s.bounds.size.x * 100f);
@@ -84,7 +90,7 @@ namespace ST.UI.Main
                     // seconds; the clamp then holds it there.
                     var yValue = Mathf.Clamp(image.rectTransform.anchoredPosition.y + (_imageHeight / 2f) * Time.deltaTime, 0, _imageHeight);
                     image.rectTransform.anchoredPosition = new Vector2(image.rectTransform.anchoredPosition.x, yValue);
-                }).AddTo(image);
+                }).AddTo(_imageRises);
 
                 _previousImage.Enqueue(image);
             }
@@ -99,6 +105,8 @@ namespace ST.UI.Main
 
             _previousImage?.Clear();
             _previousImage = null;
+
+            _imageRises.Dispose();
         }
     }
 }
