@@ -45,23 +45,13 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		{
 			// The field offset is queried from the native runtime on every access and added to
 			// this object's native address. Nothing about the layout is hard-coded here.
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__converter));
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__converter));
 			// The field slot holds a raw native object pointer, and zero stands for null.
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::ST.UI.Domain.InputActionToSpriteConverter result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				// Each read builds a new wrapper around the same native object. Two reads are
-				// therefore never the same managed reference, so compare the underlying pointers
-				// rather than the wrappers.
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::ST.UI.Domain.InputActionToSpriteConverter(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			// Each read builds a new wrapper around the same native object. Two reads are
+			// therefore never the same managed reference, so compare the underlying pointers
+			// rather than the wrappers.
+			return (pointer != global::System.IntPtr.Zero) ? new global::ST.UI.Domain.InputActionToSpriteConverter(pointer) : null;
 		}
 		set
 		{
@@ -69,7 +59,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write would bypass it. Assigning null stores a zero
 			// pointer.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__converter)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__converter)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -77,24 +67,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActionAsset));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::UnityEngine.InputSystem.InputActionAsset result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::UnityEngine.InputSystem.InputActionAsset(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActionAsset));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::UnityEngine.InputSystem.InputActionAsset(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActionAsset)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActionAsset)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -106,24 +86,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_actionNames));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::Il2CppSystem.Collections.Generic.List<string> result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<string>(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_actionNames));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<string>(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_actionNames)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_actionNames)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -135,24 +105,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActions));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.InputSystem.InputAction> result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.InputSystem.InputAction>(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActions));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.List<global::UnityEngine.InputSystem.InputAction>(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActions)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__inputActions)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -164,24 +124,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_buttonTooltipView));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::ST.UI.Main.ButtonTooltipView result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::ST.UI.Main.ButtonTooltipView(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_buttonTooltipView));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::ST.UI.Main.ButtonTooltipView(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_buttonTooltipView)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_buttonTooltipView)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -193,24 +143,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_text));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::TMPro.TMP_Text result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::TMPro.TMP_Text(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_text));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::TMPro.TMP_Text(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_text)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr_text)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -222,24 +162,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__signalBus));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::Zenject.SignalBus result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::Zenject.SignalBus(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__signalBus));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::Zenject.SignalBus(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__signalBus)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__signalBus)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -251,24 +181,14 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			global::System.IntPtr num = (global::System.IntPtr)((byte*)((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__disposable));
-			global::System.IntPtr num2 = *(global::System.IntPtr*)(void*)num;
-			global::Il2CppSystem.IDisposable result;
-			if (!(num2 == global::System.IntPtr.Zero))
-			{
-				global::System.IntPtr intPtr = num2;
-				result = ((intPtr != global::System.IntPtr.Zero) ? new global::Il2CppSystem.IDisposable(intPtr) : null);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			global::System.IntPtr fieldAddress = (global::System.IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__disposable));
+			global::System.IntPtr pointer = *(global::System.IntPtr*)fieldAddress;
+			return (pointer != global::System.IntPtr.Zero) ? new global::Il2CppSystem.IDisposable(pointer) : null;
 		}
 		set
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__disposable)), (value != null) ? ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value).Pointer : global::System.IntPtr.Zero);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Input.Components.ButtonTooltip.NativeFieldInfoPtr__disposable)), (value != null) ? value.Pointer : global::System.IntPtr.Zero);
 		}
 	}
 
@@ -281,10 +201,9 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		// The native method takes no arguments, so a null argument array is passed.
-		void* obj = null;
 		// Native exceptions are not thrown across the boundary. They are reported through exc, and
 		// the returned pointer is unused because the method returns void.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Convert_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Convert_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows any native exception as a managed one, so callers see the failure at this call.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -295,10 +214,9 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		void* obj = null;
 		// Forwards to the native Start. Unity calls the native method itself, so this wrapper only
 		// matters when managed code calls it explicitly.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Start_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_Start_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -308,10 +226,9 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		void* obj = null;
 		// Forwards to the native OnDestroy. Calling it by hand runs the native teardown a second
 		// time if Unity also calls it.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_OnDestroy_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr_OnDestroy_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -321,11 +238,10 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ST.Input.Components.ButtonTooltip>.NativeClassPtr))
 	{
 		global::System.IntPtr exc = default(global::System.IntPtr);
-		void* obj = null;
 		// The native constructor takes no arguments. Any exception it raises is rethrown just
 		// below, and the allocated native object is then left without having finished
 		// construction.
-		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -360,22 +276,11 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		*(global::System.IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
 		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_1_Private_IEnumerable_1_Sprite_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		global::System.IntPtr intPtr2 = intPtr;
-		global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite> result;
 		// A zero result from the native side means null. Otherwise a new managed wrapper is built
 		// around the returned enumerable.
-		if (!(intPtr == global::System.IntPtr.Zero))
-		{
-			global::System.IntPtr intPtr3 = intPtr2;
-			// The wrapper is lazy only as far as the native enumerable is. Enumerating it calls
-			// back into native code on each step.
-			result = ((intPtr3 != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite>(intPtr3) : null);
-		}
-		else
-		{
-			result = null;
-		}
-		return result;
+		// The wrapper is lazy only as far as the native enumerable is. Enumerating it calls
+		// back into native code on each step.
+		return (intPtr != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite>(intPtr) : null;
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -389,18 +294,7 @@ public class ButtonTooltip : UnityEngine.MonoBehaviour
 		*(global::System.IntPtr*)obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(i);
 		global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::ST.Input.Components.ButtonTooltip.NativeMethodInfoPtr__Convert_b__8_2_Private_IEnumerable_1_Sprite_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		global::System.IntPtr intPtr2 = intPtr;
-		global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite> result;
-		if (!(intPtr == global::System.IntPtr.Zero))
-		{
-			global::System.IntPtr intPtr3 = intPtr2;
-			result = ((intPtr3 != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite>(intPtr3) : null);
-		}
-		else
-		{
-			result = null;
-		}
-		return result;
+		return (intPtr != global::System.IntPtr.Zero) ? new global::Il2CppSystem.Collections.Generic.IEnumerable<global::UnityEngine.Sprite>(intPtr) : null;
 	}
 
 	static ButtonTooltip()
