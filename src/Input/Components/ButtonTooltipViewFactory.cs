@@ -29,18 +29,8 @@ public class ButtonTooltipViewFactory : ObjectPool<ButtonTooltipView>
 			// address is computed per read from the object pointer plus that offset.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ButtonTooltipViewFactory.NativeFieldInfoPtr__instance));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			ButtonTooltipView result;
 			// A zero native reference maps to null instead of a wrapper around a null pointer.
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				IntPtr intPtr3 = intPtr2;
-				result = new ButtonTooltipView(intPtr3);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			return (intPtr2 != IntPtr.Zero) ? new ButtonTooltipView(intPtr2) : null;
 		}
 		set
 		{
@@ -58,17 +48,7 @@ public class ButtonTooltipViewFactory : ObjectPool<ButtonTooltipView>
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ButtonTooltipViewFactory.NativeFieldInfoPtr__parent));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			Transform result;
-			if (!(intPtr2 == IntPtr.Zero))
-			{
-				IntPtr intPtr3 = intPtr2;
-				result = new Transform(intPtr3);
-			}
-			else
-			{
-				result = null;
-			}
-			return result;
+			return (intPtr2 != IntPtr.Zero) ? new Transform(intPtr2) : null;
 		}
 		set
 		{
@@ -108,18 +88,7 @@ public class ButtonTooltipViewFactory : ObjectPool<ButtonTooltipView>
 		// view.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ButtonTooltipViewFactory.NativeMethodInfoPtr_Get_Public_ButtonTooltipView_List_1_Sprite_String_0, intPtr, (void**)intPtr2, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr4 = intPtr3;
-		ButtonTooltipView result;
-		if (!(intPtr3 == IntPtr.Zero))
-		{
-			IntPtr intPtr5 = intPtr4;
-			result = new ButtonTooltipView(intPtr5);
-		}
-		else
-		{
-			result = null;
-		}
-		return result;
+		return (intPtr3 != IntPtr.Zero) ? new ButtonTooltipView(intPtr3) : null;
 	}
 
 	[CallerCount(0)]
@@ -129,23 +98,11 @@ public class ButtonTooltipViewFactory : ObjectPool<ButtonTooltipView>
 		IntPtr exception;
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native method takes no arguments, so a null argument array is passed.
-		IntPtr* intPtr2 = null;
 		// Resolved through the object's virtual table so an override in a native subclass runs,
 		// matching the override semantics of the managed declaration.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ButtonTooltipViewFactory.NativeMethodInfoPtr_CreateInstance_Protected_Virtual_ButtonTooltipView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ButtonTooltipViewFactory.NativeMethodInfoPtr_CreateInstance_Protected_Virtual_ButtonTooltipView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr4 = intPtr3;
-		ButtonTooltipView result;
-		if (!(intPtr3 == IntPtr.Zero))
-		{
-			IntPtr intPtr5 = intPtr4;
-			result = new ButtonTooltipView(intPtr5);
-		}
-		else
-		{
-			result = null;
-		}
-		return result;
+		return (intPtr3 != IntPtr.Zero) ? new ButtonTooltipView(intPtr3) : null;
 	}
 
 	/// <summary>
