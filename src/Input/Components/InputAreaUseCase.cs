@@ -101,7 +101,7 @@ namespace ST.Input.Components
                                     _inputEventsFactory.Send(endEvent, _inputEventToken);
                                 }, error => { }, () => { })
                                 .AddTo(_compositeDisposable);
-                        }).AddTo(_inputEventToken.DisposableEventSource); ;
+                        }).AddTo(_inputEventToken.DisposableEventSource);
 
                 }).AddTo(area);
         }

@@ -31,10 +31,10 @@ public class UIActivitySwitch : Il2CppSystem.Object
         // image passes a zero pointer.
         IntPtr* ptr = stackalloc IntPtr[1];
 
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)image);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(image);
         // Native storage is allocated by the chained constructor first, then the native
         // constructor runs on it with the image argument.
-        IL2CPP.il2cpp_runtime_invoke(UIActivitySwitch.NativeMethodInfoPtr__ctor_Public_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(UIActivitySwitch.NativeMethodInfoPtr__ctor_Public_Void_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
         // Without this call a failure in the native constructor would go unnoticed and leave a
         // half-initialized object.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ public class UIActivitySwitch : Il2CppSystem.Object
     public virtual unsafe void Activate()
     {
         // Takes no arguments; any native exception is rethrown on the next line.
-        IL2CPP.il2cpp_runtime_invoke(UIActivitySwitch.NativeMethodInfoPtr_Activate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(UIActivitySwitch.NativeMethodInfoPtr_Activate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -52,7 +52,7 @@ public class UIActivitySwitch : Il2CppSystem.Object
     public virtual unsafe void Deactivate()
     {
         // Same calling pattern as Activate, dispatched to the native Deactivate method.
-        IL2CPP.il2cpp_runtime_invoke(UIActivitySwitch.NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(UIActivitySwitch.NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
