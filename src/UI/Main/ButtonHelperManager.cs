@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 
 namespace ST.UI.Main
 {
-	// Namespace: ST.UI.Main
 	public class ButtonHelperManager : Il2CppSystem.Object
 	{
 		// Fields
@@ -93,110 +92,102 @@ namespace ST.UI.Main
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883516, XrefRangeEnd = 883549, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe ButtonHelperManager(ST.Input.Components.ButtonTooltipViewFactory viewFactory, ST.UI.Main.TooltipConverter tooltipConverter, UnityEngine.UI.Image backGround, Zenject.SignalBus signalBus) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.UI.Main.ButtonHelperManager>.NativeClassPtr))
 		{
-			nint arg4;
+			nint exception;
 			// Arguments are passed as native object pointers in parameter order; the native
 			// constructor reads them by position, so this order must match its signature.
 			var ptr = stackalloc nint[4] { IL2CPP.Il2CppObjectBaseToPtr(viewFactory), IL2CPP.Il2CppObjectBaseToPtr(tooltipConverter), IL2CPP.Il2CppObjectBaseToPtr(backGround), IL2CPP.Il2CppObjectBaseToPtr(signalBus), };
 			// The native object was already allocated by the chained constructor; this call only
 			// runs its native constructor body on that memory.
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr__ctor_Public_Void_ButtonTooltipViewFactory_TooltipConverter_Image_SignalBus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg4);
-			// Turns a native exception reported through arg4 into a managed one; without this
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr__ctor_Public_Void_ButtonTooltipViewFactory_TooltipConverter_Image_SignalBus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			// Turns a reported native exception into a managed one; without this
 			// check a failed native constructor would leave a half-built object and no error.
-			Il2CppException.RaiseExceptionIfNecessary(arg4);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883549, XrefRangeEnd = 883555, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public virtual unsafe ST.Input.Domain.IButtonToolTipPresenter CreatePresenter(ST.Input.Components.ButtonTooltip buttonTooltip)
 		{
-			var __this = this;
 			// Checks the wrapper still refers to a live native object before the call; the result
 			// is discarded and the check is made again as the invoke argument.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
 			var ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(buttonTooltip), };
 			// The native method is dispatched through the runtime by its handle, so overriding
 			// this C# method in a subclass does not change what the native side calls.
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_CreatePresenter_Public_Virtual_Final_New_IButtonToolTipPresenter_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
-			var __result = ret;
+			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_CreatePresenter_Public_Virtual_Final_New_IButtonToolTipPresenter_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero return means the native method produced no presenter, and callers get null
 			// rather than a wrapper around nothing.
-			return __result == nint.Zero ? null : new ST.Input.Domain.IButtonToolTipPresenter(__result);
+			return ret == nint.Zero ? null : new ST.Input.Domain.IButtonToolTipPresenter(ret);
 		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 883573, RefRangeEnd = 883574, XrefRangeStart = 883555, XrefRangeEnd = 883573, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void AddButtonHelp(ST.Input.Components.ButtonTooltip tooltip)
 		{
-			var __this = this;
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
 			var ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(tooltip), };
 			// The returned pointer is ignored because the native method returns void.
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_AddButtonHelp_Public_Void_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_AddButtonHelp_Public_Void_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883574, XrefRangeEnd = 883591, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void Refresh()
 		{
-			var __this = this;
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
 			// No arguments are passed, so a null argument array is given to the invoke.
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 883621, RefRangeEnd = 883623, XrefRangeStart = 883591, XrefRangeEnd = 883621, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void RemoveButtonHelp(ST.Input.Components.ButtonTooltip tooltip)
 		{
-			var __this = this;
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
 			// The tooltip is passed by pointer; the native side decides how it finds the matching
 			// entry to remove, through the predicate held by __c__DisplayClass11_0.
 			var ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(tooltip), };
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_RemoveButtonHelp_Public_Void_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_RemoveButtonHelp_Public_Void_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883623, XrefRangeEnd = 883625, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void OnAllButtonCanceled()
 		{
-			var __this = this;
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_OnAllButtonCanceled_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_OnAllButtonCanceled_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883625, XrefRangeEnd = 883627, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void OnFirstButtonSubscribed()
 		{
-			var __this = this;
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_OnFirstButtonSubscribed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_OnFirstButtonSubscribed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883627, XrefRangeEnd = 883633, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public virtual unsafe void Dispose()
 		{
-			var __this = this;
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-			nint arg1;
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception;
 			// Disposal is done entirely by the native method; this wrapper keeps no managed
 			// resources of its own.
-			var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out arg1);
-			Il2CppException.RaiseExceptionIfNecessary(arg1);
+			IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		// Constructors
@@ -279,36 +270,34 @@ namespace ST.UI.Main
 			[CachedScanResults(RefRangeStart = 38016, RefRangeEnd = 38109, XrefRangeStart = 38016, XrefRangeEnd = 38109, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe ShowToken(ST.UI.Main.ButtonHelperManager buttonHelperManager, ST.Input.Components.ButtonTooltip tooltip) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.UI.Main.ButtonHelperManager.ShowToken>.NativeClassPtr))
 			{
-				nint arg2;
+				nint exception;
 				// The manager and tooltip are passed in this order to match the native
 				// constructor; the token keeps both in its fields.
 				var ptr = stackalloc nint[2] { IL2CPP.Il2CppObjectBaseToPtr(buttonHelperManager), IL2CPP.Il2CppObjectBaseToPtr(tooltip), };
-				var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.ShowToken.NativeMethodInfoPtr__ctor_Public_Void_ButtonHelperManager_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg2);
-				Il2CppException.RaiseExceptionIfNecessary(arg2);
+				IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.ShowToken.NativeMethodInfoPtr__ctor_Public_Void_ButtonHelperManager_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883498, XrefRangeEnd = 883515, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public virtual unsafe void Enable()
 			{
-				var __this = this;
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-				nint arg1;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint exception;
 				// Enable and Disable take no arguments and act on the manager and tooltip stored
 				// in this token.
-				var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.ShowToken.NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out arg1);
-				Il2CppException.RaiseExceptionIfNecessary(arg1);
+				IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.ShowToken.NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 883515, XrefRangeEnd = 883516, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public virtual unsafe void Disable()
 			{
-				var __this = this;
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-				nint arg1;
-				var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.ShowToken.NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out arg1);
-				Il2CppException.RaiseExceptionIfNecessary(arg1);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint exception;
+				IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.ShowToken.NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			// Constructors
@@ -354,22 +343,21 @@ namespace ST.UI.Main
 			[CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe __c__DisplayClass11_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ST.UI.Main.ButtonHelperManager.__c__DisplayClass11_0>.NativeClassPtr))
 			{
-				nint arg1;
-				var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
-				Il2CppException.RaiseExceptionIfNecessary(arg1);
+				nint exception;
+				IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.__c__DisplayClass11_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			public unsafe bool _RemoveButtonHelp_b__0(ST.Input.Components.ButtonTooltip s)
 			{
-				var __this = this;
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
-				nint arg2;
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint exception;
 				var ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(s), };
 				// The predicate result comes back from the runtime as a boxed value, not as a raw
 				// bool.
-				var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.__c__DisplayClass11_0.NativeMethodInfoPtr__RemoveButtonHelp_b__0_Internal_Boolean_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)ptr, out arg2);
-				Il2CppException.RaiseExceptionIfNecessary(arg2);
+				var ret = IL2CPP.il2cpp_runtime_invoke(ButtonHelperManager.__c__DisplayClass11_0.NativeMethodInfoPtr__RemoveButtonHelp_b__0_Internal_Boolean_ButtonTooltip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Unboxing gives a pointer to the bool inside the boxed object, which is then read
 				// directly.
 				var unboxedObject = IL2CPP.il2cpp_object_unbox(ret);
