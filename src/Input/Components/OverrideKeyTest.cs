@@ -20,9 +20,8 @@ namespace ST.Input.Components
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr* ptr = (IntPtr*)(void*)null;
             // Start takes no arguments, so a null argument array is passed.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OverrideKeyTest.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(OverrideKeyTest.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Exceptions thrown in native code come back through the out pointer. Without this
             // rethrow they would be dropped silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,8 +38,7 @@ namespace ST.Input.Components
         public unsafe OverrideKeyTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverrideKeyTest>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr* ptr = (IntPtr*)(void*)null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OverrideKeyTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(OverrideKeyTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
