@@ -42,14 +42,14 @@ public class FinishAttackAreaCreate : StateBehaviour
             nint pointer = *(nint*)(void*)(num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAreaUseCase));
             // A zero pointer reads as null; otherwise each read builds a new wrapper, so two reads
             // need not be the same managed object.
-            return (pointer == 0) ? ((IInputAreaUseCase)null) : new IInputAreaUseCase(pointer);
+            return (pointer == 0) ? null : new IInputAreaUseCase(pointer);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector sees the new reference;
             // a plain pointer write would skip it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAreaUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputAreaUseCase), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -59,12 +59,12 @@ public class FinishAttackAreaCreate : StateBehaviour
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint pointer = *(nint*)(void*)(num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colliderObject));
-            return (pointer == 0) ? ((GameObject)null) : new GameObject(pointer);
+            return (pointer == 0) ? null : new GameObject(pointer);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colliderObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colliderObject), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -74,12 +74,12 @@ public class FinishAttackAreaCreate : StateBehaviour
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint pointer = *(nint*)(void*)(num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__instance));
-            return (pointer == 0) ? ((GameObject)null) : new GameObject(pointer);
+            return (pointer == 0) ? null : new GameObject(pointer);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__instance)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__instance), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -96,7 +96,7 @@ public class FinishAttackAreaCreate : StateBehaviour
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The managed value is converted to a new native string before it is stored.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputTypeName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputTypeName), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -106,12 +106,12 @@ public class FinishAttackAreaCreate : StateBehaviour
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint pointer = *(nint*)(void*)(num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputEventsFactory));
-            return (pointer == 0) ? ((IInputEventsFactory)null) : new IInputEventsFactory(pointer);
+            return (pointer == 0) ? null : new IInputEventsFactory(pointer);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputEventsFactory)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputEventsFactory), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
