@@ -36,7 +36,7 @@ namespace ST.Input.Components
 			// must be bound.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			// Rethrows any exception raised by the native handler. Without it, failures inside the
 			// trigger callback would pass unseen.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -51,7 +51,7 @@ namespace ST.Input.Components
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(other);
 			// Same calling pattern as OnTriggerEnter, routed to the native exit handler.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -62,7 +62,7 @@ namespace ST.Input.Components
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			// No arguments, so the argument array is null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -71,7 +71,7 @@ namespace ST.Input.Components
 		public unsafe SingleAddInputArea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SingleAddInputArea>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SingleAddInputArea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
