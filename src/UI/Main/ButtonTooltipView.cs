@@ -34,7 +34,7 @@ namespace ST.UI.Main
         private ButtonImagePool _buttonImagePool;
         private Queue<Image> _previousImage;
         private float _imageHeight = 0;
-        private float _offset;
+        private float _widestButtonWidth;
         private readonly CompositeDisposable _imageRises = new CompositeDisposable();
 
         public ButtonTooltipView()
@@ -65,7 +65,7 @@ namespace ST.UI.Main
 
             // Max throws on an empty list, so at least one sprite is required. Every sprite,
             // including skipped hand sprites, counts toward the widest width.
-            _offset = buttonSprites.Max(s => s.bounds.size.x * 100f);
+            _widestButtonWidth = buttonSprites.Max(s => s.bounds.size.x * 100f);
             
             for (int i = 0; i < buttonSprites.Count; i++)
             {
@@ -80,7 +80,7 @@ namespace ST.UI.Main
                 image.sprite = sprite;
                 // The index still counts skipped sprites, so they leave a gap. Example: widest 50,
                 // this 25, i = 2 gives 25 / 50 × 25 × 2 = 25, clamped to 0–100.
-                image.rectTransform.anchoredPosition = new Vector2(Mathf.Clamp(((sprite.bounds.size.x * 100f) / _offset) * 25f * i, 0, 100), 0);
+                image.rectTransform.anchoredPosition = new Vector2(Mathf.Clamp(((sprite.bounds.size.x * 100f) / _widestButtonWidth) * 25f * i, 0, 100), 0);
                 
                 image.gameObject.SetActive(true);
                 
