@@ -109,7 +109,7 @@ public static unsafe class Host
             return IntPtr.Zero;
         });
 
-    /// <summary>Job 1: the gauge counts presses up to MaxGauge; Start needs an input action.</summary>
+    /// <summary>The gauge counts presses up to MaxGauge; Start needs an input action.</summary>
     public static void ButtonMashingDetector()
     {
         Bind<ButtonMashingDetector>(100663312, (obj, args) => Box(Field<int>(obj, "<Gauge>k__BackingField")));
@@ -137,7 +137,7 @@ public static unsafe class Host
         Log<ButtonMashingDetector>(100663321, "_Start_b__10_0", 1);
     }
 
-    /// <summary>Job 2: Update fills the gauge by _buttonGaugeSpeed; OnClicked is the _onClicked subject.</summary>
+    /// <summary>Update fills the gauge by _buttonGaugeSpeed; OnClicked is the _onClicked subject.</summary>
     public static void HoldDownButton()
     {
         Bind<HoldDownButton>(100663350, (obj, args) =>
@@ -159,7 +159,6 @@ public static unsafe class Host
         Log<HoldDownButton>(100663349, "OnDestroy");
     }
 
-    /// <summary>Job 3.</summary>
     public static void SingleAddInputArea()
     {
         Log<SingleAddInputArea>(100663388, "SingleAddInputArea.ctor");
@@ -168,7 +167,7 @@ public static unsafe class Host
         Log<SingleAddInputArea>(100663387, "OnDestroy");
     }
 
-    /// <summary>Job 7: the constructors set the input type name; the hooks report the fields they read.</summary>
+    /// <summary>The constructors set the input type name; the hooks report the fields they read.</summary>
     public static void FinishAttackArea()
     {
         Bind<FinishAttackAreaCreate>(100663342, (obj, args) =>
@@ -205,7 +204,7 @@ public static unsafe class Host
         Log<CreateFinishAttackArea>(100663299, "OnDisable");
     }
 
-    /// <summary>Job 8: the held button starts the stage it was made for.</summary>
+    /// <summary>The held button starts the stage it was made for.</summary>
     public static void SceneTransitionInputEvents() =>
         Bind<SceneTransitionInputEvents>(100663384, (obj, args) =>
         {
@@ -213,7 +212,6 @@ public static unsafe class Host
             return IntPtr.Zero;
         });
 
-    /// <summary>Job 9.</summary>
     public static void OverrideKeyTest()
     {
         Log<OverrideKeyTest>(100663382, "OverrideKeyTest.ctor");
@@ -224,7 +222,7 @@ public static unsafe class Host
         });
     }
 
-    /// <summary>Job 10: the switch keeps its image and turns its GameObject on and off.</summary>
+    /// <summary>The switch keeps its image and turns its GameObject on and off.</summary>
     public static void UIActivitySwitch()
     {
         Bind<UIActivitySwitch>(100663389, (obj, args) =>
@@ -242,7 +240,7 @@ public static unsafe class Host
         return IntPtr.Zero;
     }
 
-    /// <summary>Job 12: the action names known to the asset, and the sprites of each action.</summary>
+    /// <summary>The action names known to the asset, and the sprites of each action.</summary>
     public static void ButtonTooltip(Dictionary<string, InputAction> actions, Dictionary<IntPtr, (IntPtr Keyboard, IntPtr Gamepad)> sprites)
     {
         Log<ButtonTooltip>(100663328, "ButtonTooltip.ctor");
@@ -255,7 +253,7 @@ public static unsafe class Host
         Bind<ButtonTooltip>(100663331, (obj, args) => sprites.TryGetValue(Arg(args, 0), out var found) ? found.Gamepad : IntPtr.Zero);
     }
 
-    /// <summary>Job 13: a runtime tooltip keeps its text and sprites; the converter makes one from a tooltip.</summary>
+    /// <summary>A runtime tooltip keeps its text and sprites; the converter makes one from a tooltip.</summary>
     public static void TooltipConversion()
     {
         Bind<RuntimeButtonTooltip>(100663408, (obj, args) =>
@@ -277,7 +275,7 @@ public static unsafe class Host
             : new RuntimeButtonTooltip(NameOf(Arg(args, 0)), Name(new Il2CppSystem.Collections.Generic.List<Sprite>(), "converted sprites")).Pointer);
     }
 
-    /// <summary>Job 14: the factory keeps its prefab view and parent, and hands out the view.</summary>
+    /// <summary>The factory keeps its prefab view and parent, and hands out the view.</summary>
     public static void ButtonTooltipViewFactory()
     {
         Bind<ButtonTooltipViewFactory>(100663333, (obj, args) =>
@@ -299,7 +297,6 @@ public static unsafe class Host
         });
     }
 
-    /// <summary>Job 15.</summary>
     public static void ButtonHelperManager()
     {
         Log<ButtonHelperManager>(100663392, "ButtonHelperManager.ctor", 4);

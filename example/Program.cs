@@ -44,7 +44,7 @@ ButtonHelpManager();
 InputActionsSetterJob();
 TriggerInputAreaJob();
 
-static void Title(int job, string name) => Console.WriteLine($"\n== Job {job}: {name}");
+static void Title(string name) => Console.WriteLine($"\n== {name}");
 
 static void Print(string line) => Console.WriteLine("  " + line);
 
@@ -60,7 +60,7 @@ static string Sent(IInputEventsFactory factory, Dictionary<Il2CppSystem.Object, 
 
 static void ButtonMashingGauge()
 {
-    Title(1, "button-mashing gauge (ButtonMashingDetector)");
+    Title("button-mashing gauge (ButtonMashingDetector)");
     Host.ButtonMashingDetector();
     var detector = new ButtonMashingDetector(Host.New<ButtonMashingDetector>());
     detector.MaxGauge = 3;
@@ -94,7 +94,7 @@ static void ButtonMashingGauge()
 
 static void HoldDown()
 {
-    Title(2, "hold-down button (HoldDownButton)");
+    Title("hold-down button (HoldDownButton)");
     Host.HoldDownButton();
     var button = new HoldDownButton();
     Print($"native calls: {Host.TakeCalls()}; _buttonGaugeSpeed set there: {button._buttonGaugeSpeed}");
@@ -126,7 +126,7 @@ static void HoldDown()
 
 static void SingleInputArea()
 {
-    Title(3, "single input area (SingleAddInputArea)");
+    Title("single input area (SingleAddInputArea)");
     Host.SingleAddInputArea();
     var area = new SingleAddInputArea();
     area._inputName = "Attack";
@@ -141,7 +141,7 @@ static void SingleInputArea()
 
 static void MultipleInputArea()
 {
-    Title(4, "multiple input area (MultipleAddInputArea)");
+    Title("multiple input area (MultipleAddInputArea)");
     var tokens = new Dictionary<Il2CppSystem.Object, string>();
     var factory = new IInputEventsFactory();
     var area = new GameObject("jump area").AddComponent<MultipleAddInputArea>();
@@ -170,7 +170,7 @@ static void MultipleInputArea()
 
 static void InputControllerJob()
 {
-    Title(5, "input controller (InputController)");
+    Title("input controller (InputController)");
     var container = new SubInputContainer();
     var controller = new GameObject("input").AddComponent<InputController>();
     controller._subInputContainer = container;
@@ -196,7 +196,7 @@ static void InputControllerJob()
 
 static void InputAreaUseCaseJob()
 {
-    Title(6, "input area use case (InputAreaUseCase with InputArea)");
+    Title("input area use case (InputAreaUseCase with InputArea)");
     var tokens = new Dictionary<Il2CppSystem.Object, string>();
     var factory = new IInputEventsFactory();
     var gameObject = new GameObject("finish attack area");
@@ -237,7 +237,7 @@ static void InputAreaUseCaseJob()
 
 static void FinishAttackArea()
 {
-    Title(7, "finish-attack area (FinishAttackAreaCreate, CreateFinishAttackArea)");
+    Title("finish-attack area (FinishAttackAreaCreate, CreateFinishAttackArea)");
     Host.FinishAttackArea();
     var colliderObject = Host.Name(new GameObject("finish collider"), "finish collider");
     var instance = Host.Name(new GameObject("finish area instance"), "finish area instance");
@@ -274,7 +274,7 @@ static void FinishAttackArea()
 
 static void SceneTransition()
 {
-    Title(8, "scene transition on a held button (SceneTransitionInputEvents)");
+    Title("scene transition on a held button (SceneTransitionInputEvents)");
     Host.SceneTransitionInputEvents();
     var events = new SceneTransitionInputEvents(Host.New<SceneTransitionInputEvents>());
     events._stageId = new Il2CppSystem.Guid(Guid.Parse("6f9619ff-8b86-d011-b42d-00c04fc964ff"));
@@ -286,7 +286,7 @@ static void SceneTransition()
 
 static void KeyOverrideTest()
 {
-    Title(9, "key override test (OverrideKeyTest)");
+    Title("key override test (OverrideKeyTest)");
     Host.OverrideKeyTest();
     var test = new OverrideKeyTest();
     test._inputActionAsset = Host.Name(new InputActionAsset(), "player controls");
@@ -297,7 +297,7 @@ static void KeyOverrideTest()
 
 static void UIActivitySwitchJob()
 {
-    Title(10, "UI activity switch (UIActivitySwitch)");
+    Title("UI activity switch (UIActivitySwitch)");
     Host.UIActivitySwitch();
     var image = Host.Name(new GameObject("badge").AddComponent<Image>(), "badge image");
     var activitySwitch = new UIActivitySwitch(image);
@@ -310,7 +310,7 @@ static void UIActivitySwitchJob()
 
 static void ButtonTooltipViewJob()
 {
-    Title(11, "button tooltip view (ButtonTooltipView)");
+    Title("button tooltip view (ButtonTooltipView)");
     var (view, prefab, parent, text) = Host.TooltipView();
     view.Initialize(new List<Sprite> { Host.Sprite("ButtonA", 0.5f), Host.Sprite("HandPoint", 0.25f), Host.Sprite("ButtonB", 0.25f) }, "Jump");
     var images = Host.Images(view);
@@ -336,7 +336,7 @@ static void ButtonTooltipViewJob()
 
 static void ButtonTooltipJob()
 {
-    Title(12, "button tooltip (ButtonTooltip)");
+    Title("button tooltip (ButtonTooltip)");
     var jump = Host.Name(new InputAction(), "Jump action");
     var keyboard = Host.Name(new Il2CppList.IEnumerable<Sprite>(), "Jump keyboard sprites");
     var gamepad = Host.Name(new Il2CppList.IEnumerable<Sprite>(), "Jump gamepad sprites");
@@ -359,7 +359,7 @@ static void ButtonTooltipJob()
 
 static void TooltipConversion()
 {
-    Title(13, "tooltip conversion (TooltipConverter, RuntimeButtonTooltip)");
+    Title("tooltip conversion (TooltipConverter, RuntimeButtonTooltip)");
     Host.TooltipConversion();
     var sprites = Host.Name(new Il2CppList.List<Sprite>(), "Jump sprites");
     var runtimeTooltip = new RuntimeButtonTooltip("Jump", sprites);
@@ -372,7 +372,7 @@ static void TooltipConversion()
 
 static void TooltipViewPool()
 {
-    Title(14, "tooltip view pool (ButtonTooltipViewFactory)");
+    Title("tooltip view pool (ButtonTooltipViewFactory)");
     Host.ButtonTooltipViewFactory();
     var view = Host.Name(new GameObject("tooltip view").AddComponent<ButtonTooltipView>(), "tooltip view");
     var parent = Host.Name(new GameObject("tooltips").transform, "tooltips");
@@ -385,7 +385,7 @@ static void TooltipViewPool()
 
 static void ButtonHelpManager()
 {
-    Title(15, "button help manager (ButtonHelperManager)");
+    Title("button help manager (ButtonHelperManager)");
     Host.ButtonHelperManager();
     var factory = Host.Name(new ButtonTooltipViewFactory(Host.New<ButtonTooltipViewFactory>()), "view factory");
     var converter = Host.Name(new TooltipConverter(Host.New<TooltipConverter>()), "converter");
@@ -412,7 +412,7 @@ static void ButtonHelpManager()
 
 static void InputActionsSetterJob()
 {
-    Title(16, "input actions setter (MELRERO InputActionsSetter)");
+    Title("input actions setter (MELRERO InputActionsSetter)");
     var storage = new InputDataStorage();
     var setter = new GameObject("input actions").AddComponent<InputActionsSetter>();
     setter._inputDataStorage = storage;
@@ -435,7 +435,7 @@ static void InputActionsSetterJob()
 
 static void TriggerInputAreaJob()
 {
-    Title(17, "trigger input area (MELRERO InputArea)");
+    Title("trigger input area (MELRERO InputArea)");
     var storage = new InputDataStorage();
     var dash = (InputDataStorage)storage.AddChildStorage("Dash");
     var area = new GameObject("dash area").AddComponent<TriggerInputArea>();
